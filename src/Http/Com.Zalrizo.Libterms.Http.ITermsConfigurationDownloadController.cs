@@ -1,0 +1,62 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Zalrizo.Libterms.Http {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zalrizo.libterms.http']/interface[@name='TermsConfigurationDownloadController']"
+	[Register ("com/zalrizo/libterms/http/TermsConfigurationDownloadController", DoNotGenerateAcw=true)]
+	internal partial interface ITermsConfigurationDownloadController : global::System.IDisposable
+	{
+		global::Com.Zalrizo.Libterms.Model.TermsConfig CurrentTermsConfig {
+			[Register ("getCurrentTermsConfig", "()Lcom/zalrizo/libterms/model/TermsConfig;", "GetGetCurrentTermsConfigHandler:Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerInvoker, ContreJourAndroidBindings")] get;
+		}
+
+		[Register ("downloadTermsConfiguration", "(Lcom/zalrizo/libterms/http/TermsConfigurationRequestParameters;Lcom/zalrizo/libterms/http/TermsConfigurationDownloadController$TermsConfigControllerListener;)V", "GetDownloadTermsConfiguration_Lcom_zalrizo_libterms_http_TermsConfigurationRequestParameters_Lcom_zalrizo_libterms_http_TermsConfigurationDownloadController_TermsConfigControllerListener_Handler:Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerInvoker, ContreJourAndroidBindings")]
+		void DownloadTermsConfiguration (global::Com.Zalrizo.Libterms.Http.TermsConfigurationRequestParameters p0, global::Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerTermsConfigControllerListener p1);
+	}
+
+	[global::Android.Runtime.Register ("com/zalrizo/libterms/http/TermsConfigurationDownloadController", DoNotGenerateAcw=true)]
+	internal partial class ITermsConfigurationDownloadControllerInvoker : global::Java.Lang.Object, ITermsConfigurationDownloadController {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/zalrizo/libterms/http/TermsConfigurationDownloadController");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ITermsConfigurationDownloadControllerInvoker); }
+		}
+
+		IntPtr class_ref;
+
+		public static ITermsConfigurationDownloadController GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadController> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.zalrizo.libterms.http.TermsConfigurationDownloadController"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ITermsConfigurationDownloadControllerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+	}
+}
