@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Util;
 
 namespace Com.Zalrizo.Libterms {
 	[Register ("mono/com/zalrizo/libterms/TermsListenerImplementor")]

@@ -3,18 +3,6 @@ using Android.Runtime;
 
 namespace Com.Zalrizo.Libterms.Http {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zalrizo.libterms.http']/interface[@name='TermsConfigurationDownloadController']"
-	[Register ("com/zalrizo/libterms/http/TermsConfigurationDownloadController", DoNotGenerateAcw=true)]
-	internal partial interface ITermsConfigurationDownloadController : global::System.IDisposable
-	{
-		global::Com.Zalrizo.Libterms.Model.TermsConfig CurrentTermsConfig {
-			[Register ("getCurrentTermsConfig", "()Lcom/zalrizo/libterms/model/TermsConfig;", "GetGetCurrentTermsConfigHandler:Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerInvoker, ContreJourAndroidBindings")] get;
-		}
-
-		[Register ("downloadTermsConfiguration", "(Lcom/zalrizo/libterms/http/TermsConfigurationRequestParameters;Lcom/zalrizo/libterms/http/TermsConfigurationDownloadController$TermsConfigControllerListener;)V", "GetDownloadTermsConfiguration_Lcom_zalrizo_libterms_http_TermsConfigurationRequestParameters_Lcom_zalrizo_libterms_http_TermsConfigurationDownloadController_TermsConfigControllerListener_Handler:Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerInvoker, ContreJourAndroidBindings")]
-		void DownloadTermsConfiguration (global::Com.Zalrizo.Libterms.Http.TermsConfigurationRequestParameters p0, global::Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerTermsConfigControllerListener p1);
-	}
-
 	[global::Android.Runtime.Register ("com/zalrizo/libterms/http/TermsConfigurationDownloadController", DoNotGenerateAcw=true)]
 	internal partial class ITermsConfigurationDownloadControllerInvoker : global::Java.Lang.Object, ITermsConfigurationDownloadController {
 

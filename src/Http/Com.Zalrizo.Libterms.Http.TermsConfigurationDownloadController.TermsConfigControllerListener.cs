@@ -3,17 +3,6 @@ using Android.Runtime;
 
 namespace Com.Zalrizo.Libterms.Http {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zalrizo.libterms.http']/interface[@name='TermsConfigurationDownloadController.TermsConfigControllerListener']"
-	[Register ("com/zalrizo/libterms/http/TermsConfigurationDownloadController$TermsConfigControllerListener", DoNotGenerateAcw=true)]
-	internal partial interface ITermsConfigurationDownloadControllerTermsConfigControllerListener : global::System.IDisposable
-	{
-		[Register ("termsDownloadFailed", "(Ljava/lang/String;)V", "GetTermsDownloadFailed_Ljava_lang_String_Handler:Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerTermsConfigControllerListenerInvoker, ContreJourAndroidBindings")]
-		void TermsDownloadFailed (string p0);
-
-		[Register ("termsDownloaded", "(Lcom/zalrizo/libterms/model/TermsConfig;)V", "GetTermsDownloaded_Lcom_zalrizo_libterms_model_TermsConfig_Handler:Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerTermsConfigControllerListenerInvoker, ContreJourAndroidBindings")]
-		void TermsDownloaded (global::Com.Zalrizo.Libterms.Model.TermsConfig p0);
-	}
-
 	[global::Android.Runtime.Register ("com/zalrizo/libterms/http/TermsConfigurationDownloadController$TermsConfigControllerListener", DoNotGenerateAcw=true)]
 	internal partial class ITermsConfigurationDownloadControllerTermsConfigControllerListenerInvoker : global::Java.Lang.Object, ITermsConfigurationDownloadControllerTermsConfigControllerListener {
 

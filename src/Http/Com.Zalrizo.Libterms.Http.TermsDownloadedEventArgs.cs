@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Android.Util;
 using Com.Zalrizo.Libterms.Model;
 
 namespace Com.Zalrizo.Libterms.Http {

@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Android.Graphics;
 using Android.Views;
-using Android.Widget;
 using Android.OS;
 using Java.Interop;
 using Java.Lang;
@@ -15,7 +14,7 @@ namespace Com.Zalrizo.Libterms.Http
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.zalrizo.libterms.http']/interface[@name='TermsConfigurationDownloadController.TermsConfigControllerListener']"
     [Register ("com/zalrizo/libterms/http/TermsConfigurationDownloadController$TermsConfigControllerListener", "", "Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerTermsConfigControllerListenerInvoker")]
-    public interface ITermsConfigurationDownloadControllerTermsConfigControllerListener : IJavaObject, IDisposable
+    public partial interface ITermsConfigurationDownloadControllerTermsConfigControllerListener : IJavaObject, IDisposable
     {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zalrizo.libterms.http']/interface[@name='TermsConfigurationDownloadController.TermsConfigControllerListener']/method[@name='termsDownloadFailed' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
@@ -29,7 +28,7 @@ namespace Com.Zalrizo.Libterms.Http
     }
 
     [global::Android.Runtime.Register ("com/zalrizo/libterms/http/TermsConfigurationDownloadController", "", "Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerInvoker")]
-    public interface ITermsConfigurationDownloadController : IJavaObject, IDisposable
+    public partial interface ITermsConfigurationDownloadController : IJavaObject, IDisposable
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.zalrizo.libterms.http']/class[@name='TermsConfigurationDownloadController']/method[@name='downloadTermsConfiguration' and count(parameter)=2 and parameter[1][@type='com.zalrizo.libterms.http.TermsConfigurationRequestParameters'] and parameter[2][@type='com.zalrizo.libterms.http.TermsConfigurationDownloadController.TermsConfigControllerListener']]"
         [Register ("downloadTermsConfiguration", "(Lcom/zalrizo/libterms/http/TermsConfigurationRequestParameters;Lcom/zalrizo/libterms/http/TermsConfigurationDownloadController$TermsConfigControllerListener;)V", "GetDownloadTermsConfiguration_Lcom_zalrizo_libterms_http_TermsConfigurationRequestParameters_Lcom_zalrizo_libterms_http_TermsConfigurationDownloadController_TermsConfigControllerListener_Handler:Com.Zalrizo.Libterms.Http.ITermsConfigurationDownloadControllerInvoker, ContreJourAndroidBindings")]

@@ -1,7 +1,6 @@
 using Android.Runtime;
 using Android.Graphics;
 using Android.Views;
-using Android.Widget;
 using Android.OS;
 using Java.Interop;
 using Java.Lang;

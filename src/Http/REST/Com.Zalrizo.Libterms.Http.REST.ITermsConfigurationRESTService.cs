@@ -3,14 +3,6 @@ using Android.Runtime;
 
 namespace Com.Zalrizo.Libterms.Http.REST {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zalrizo.libterms.http.REST']/interface[@name='TermsConfigurationRESTService']"
-	[Register ("com/zalrizo/libterms/http/REST/TermsConfigurationRESTService", DoNotGenerateAcw=true)]
-	internal partial interface ITermsConfigurationRESTService : global::System.IDisposable
-	{
-		[Register ("downloadConfiguration", "()Lcom/zalrizo/libterms/http/TermsConfigurationDownloadResult;", "GetDownloadConfigurationHandler:Com.Zalrizo.Libterms.Http.REST.ITermsConfigurationRESTServiceInvoker, ContreJourAndroidBindings")]
-		global::Com.Zalrizo.Libterms.Http.TermsConfigurationDownloadResult DownloadConfiguration ();
-	}
-
 	[global::Android.Runtime.Register ("com/zalrizo/libterms/http/REST/TermsConfigurationRESTService", DoNotGenerateAcw=true)]
 	internal partial class ITermsConfigurationRESTServiceInvoker : global::Java.Lang.Object, ITermsConfigurationRESTService {
 
