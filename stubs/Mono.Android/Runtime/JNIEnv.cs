@@ -71,7 +71,7 @@ namespace Android.Runtime
 
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters)
 		{
-			var ctor = JavaVM.FindConstructor (JavaVM.FromHandle (instance).GetType () == typeof (ManagedPeerObject) ? typeof (object) : JavaVM.FromHandle (instance).GetType (), jniCtorSignature);
+			var ctor = JavaVM.FindConstructor (JavaVM.ConstructedClass (instance), jniCtorSignature);
 			if (ctor != null)
 				JavaVM.Construct (instance, ctor, JavaVM.ToJava (ctor.GetParameters (), constructorParameters));
 		}
@@ -135,7 +135,7 @@ namespace Android.Runtime
 			Type element = JavaVM.JavaBaseOf (typeof (T));
 			var java = Array.CreateInstance (element, array.Length);
 			for (int i = 0; i < array.Length; i++)
-				java.SetValue (JavaVM.AsJava (array [i] == null ? IntPtr.Zero : array [i].Handle, element), i);
+				java.SetValue (JavaVM.FromHandle (array [i] == null ? IntPtr.Zero : array [i].Handle), i);
 			return JavaVM.ToHandle (java);
 		}
 

@@ -12,21 +12,9 @@ using System.Runtime.ExceptionServices;
 
 namespace Android.Runtime
 {
-	/// <summary>The Java side of a managed class that has no Java class of its own (a user class or an implementor).</summary>
-	public sealed class ManagedPeerObject
+	/// <summary>The Java base of a managed class that derives java.lang.Object (a user class or an implementor).</summary>
+	public class ManagedPeerObject
 	{
-	}
-
-	/// <summary>
-	/// The one dispatch helper for Java code: it stands for a managed peer wherever Java code
-	/// expects a Java interface, and sends each call to the peer's connector.
-	/// </summary>
-	public class JavaInterfaceProxy : DispatchProxy
-	{
-		internal IntPtr handle;
-
-		protected override object Invoke (MethodInfo method, object[] args)
-			=> JavaVM.CallManaged (handle, method.Name, JavaVM.Signature (method), args, method.ReturnType);
 	}
 
 	/// <summary>A Java class object (java.lang.Class) for a C# type that stands for the Java class.</summary>
@@ -51,7 +39,6 @@ namespace Android.Runtime
 			public object Java;
 			public Java.Lang.Object Peer;
 			public Type ManagedType;
-			public readonly Dictionary<Type, object> Proxies = new Dictionary<Type, object> ();
 		}
 
 		static readonly object gate = new object ();
@@ -71,8 +58,6 @@ namespace Android.Runtime
 		{
 			if (java == null)
 				return IntPtr.Zero;
-			if (java is JavaInterfaceProxy proxy)
-				return proxy.handle;
 			lock (gate) {
 				if (handles.TryGetValue (java, out IntPtr handle))
 					return handle;
@@ -279,7 +264,9 @@ namespace Android.Runtime
 		/// <summary>Allocates a Java object of the class without running a constructor (JNI AllocObject).</summary>
 		public static IntPtr Allocate (Type javaType, Type managedType)
 		{
-			object java = javaType == typeof (object) ? new ManagedPeerObject () : RuntimeHelpers.GetUninitializedObject (javaType);
+			if (managedType != null)
+				javaType = Acw.WrapperFor (managedType, javaType);
+			object java = RuntimeHelpers.GetUninitializedObject (javaType);
 			IntPtr handle = ToHandle (java);
 			EntryOf (handle).ManagedType = managedType;
 			return handle;
@@ -301,38 +288,31 @@ namespace Android.Runtime
 			Invoke (() => ctor.Invoke (FromHandle (handle), args));
 		}
 
+		/// <summary>The Java class whose constructor makes the object: the Java base of a wrapper.</summary>
+		public static Type ConstructedClass (IntPtr handle)
+		{
+			Type type = FromHandle (handle).GetType ();
+			return type.Assembly.IsDynamic ? type.BaseType : type;
+		}
+
 		public static ConstructorInfo FindConstructor (Type type, string signature)
 		{
+			if (type == typeof (ManagedPeerObject))
+				return null;
 			foreach (var ctor in type.GetConstructors ())
 				if (Signature (ctor) == signature)
 					return ctor;
-			if (type == typeof (object) && signature == "()V")
-				return null;
 			throw new Java.Lang.Throwable ("java.lang.NoSuchMethodError: " + JavaName (type) + ".<init>" + signature);
 		}
 
-		public static bool IsManagedPeer (IntPtr handle) => EntryOf (handle).ManagedType != null;
-
-		public static bool IsInstanceOf (IntPtr handle, Type javaType)
-		{
-			var entry = EntryOf (handle);
-			if (javaType.IsInstanceOfType (entry.Java))
-				return true;
-			if (entry.ManagedType == null)
-				return false;
-			string name = JavaName (javaType);
-			for (var t = entry.ManagedType; t != null; t = t.BaseType)
-				if (t.GetCustomAttribute<RegisterAttribute> (false)?.Name == name)
-					return true;
-			return entry.ManagedType.GetInterfaces ().Any (i => i.GetCustomAttribute<RegisterAttribute> (false)?.Name == name);
-		}
+		public static bool IsInstanceOf (IntPtr handle, Type javaType) => javaType.IsInstanceOfType (FromHandle (handle));
 
 		// ---- members ----
 
 		public static IntPtr MemberId (Type type, string name, string signature, bool isStatic, bool isField)
 		{
 			MemberInfo found = null;
-			var flags = BindingFlags.Public | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance);
+			var flags = BindingFlags.Public | BindingFlags.NonPublic | (isStatic ? BindingFlags.Static | BindingFlags.FlattenHierarchy : BindingFlags.Instance);
 			if (isField) {
 				found = type.GetFields (flags).FirstOrDefault (f => f.Name == name && Descriptor (f.FieldType) == signature)
 					?? (MemberInfo) type.GetProperties (flags).FirstOrDefault (p => p.Name == name && Descriptor (p.PropertyType) == signature);
@@ -387,39 +367,18 @@ namespace Android.Runtime
 			if (type == typeof (bool)) return value.j != 0;
 			if (type == typeof (int)) return (int) value.j;
 			if (type == typeof (long)) return value.j;
-			return AsJava (value.l, type);
+			return FromHandle (value.l);
 		}
 
-		/// <summary>The Java object of a handle as Java code of that parameter type sees it.</summary>
-		public static object AsJava (IntPtr handle, Type type)
-		{
-			if (handle == IntPtr.Zero)
-				return null;
-			var entry = EntryOf (handle);
-			if (type.IsInstanceOfType (entry.Java) || !type.IsInterface || entry.ManagedType == null)
-				return entry.Java;
-			lock (gate) {
-				if (!entry.Proxies.TryGetValue (type, out object proxy)) {
-					proxy = DispatchProxy.Create (type, typeof (JavaInterfaceProxy));
-					((JavaInterfaceProxy) proxy).handle = handle;
-					entry.Proxies [type] = proxy;
-				}
-				return proxy;
-			}
-		}
-
-		/// <summary>Calls a Java method or field ID on an object (null for static); a virtual call on a managed peer goes to its connector.</summary>
+		/// <summary>Calls a Java method ID on an object (none for a static one); a virtual call reaches a managed peer's override.</summary>
 		public static object Call (IntPtr self, IntPtr id, JValue[] args, bool nonvirtual)
 		{
-			var member = Member (id);
-			if (self != IntPtr.Zero && !nonvirtual && IsManagedPeer (self)) {
-				var connector = FindConnector (EntryOf (self).ManagedType, member.Name, member.Signature);
-				if (connector != null)
-					return CallConnector (connector, self, args.Select ((a, i) => (object) a).ToArray (), true);
-			}
 			object target = self == IntPtr.Zero ? null : FromHandle (self);
-			var method = (MethodInfo) member.Member;
-			return Invoke (() => method.Invoke (target, ToJava (method.GetParameters (), args)));
+			var method = (MethodInfo) Member (id).Member;
+			object[] javaArgs = ToJava (method.GetParameters (), args);
+			if (nonvirtual && method.IsVirtual && target.GetType () != method.DeclaringType)
+				return Invoke (() => Acw.CallNonvirtual (method, target, javaArgs));
+			return Invoke (() => method.Invoke (target, javaArgs));
 		}
 
 		public static object GetField (IntPtr self, IntPtr id)
@@ -434,9 +393,9 @@ namespace Android.Runtime
 			object target = FromHandle (self);
 			var member = Member (id).Member;
 			if (member is FieldInfo f)
-				f.SetValue (target, AsJava (value, f.FieldType));
+				f.SetValue (target, FromHandle (value));
 			else
-				((PropertyInfo) member).SetValue (target, AsJava (value, ((PropertyInfo) member).PropertyType));
+				((PropertyInfo) member).SetValue (target, FromHandle (value));
 		}
 
 		/// <summary>Runs Java code; a Java exception surfaces as its managed peer exception.</summary>
@@ -444,6 +403,8 @@ namespace Android.Runtime
 		{
 			try {
 				return call ();
+			} catch (java.lang.Throwable t) {
+				throw ManagedException (t);
 			} catch (TargetInvocationException e) when (e.InnerException != null) {
 				if (e.InnerException is java.lang.Throwable t)
 					throw ManagedException (t);
@@ -469,34 +430,23 @@ namespace Android.Runtime
 		{
 			var connector = FindConnector (EntryOf (self).ManagedType, name, signature)
 				?? throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: " + name + signature);
-			object result = CallConnector (connector, self, args ?? new object [0], false);
-			return result is IntPtr h && returnType != typeof (IntPtr) ? AsJava (h, returnType) : result;
-		}
-
-		static object CallConnector (Delegate connector, IntPtr self, object[] args, bool jvalues)
-		{
 			var parameters = connector.Method.GetParameters ();
 			var call = new object [args.Length + 2];
 			call [0] = IntPtr.Zero;
 			call [1] = self;
-			for (int i = 0; i < args.Length; i++) {
-				Type type = parameters [i + 2].ParameterType;
-				if (jvalues) {
-					var v = (JValue) args [i];
-					call [i + 2] = type == typeof (bool) ? v.j != 0 : type == typeof (int) ? (object) (int) v.j : type == typeof (long) ? v.j : v.l;
-				} else {
-					call [i + 2] = type == typeof (IntPtr) ? ToHandle (args [i]) : args [i];
-				}
-			}
+			for (int i = 0; i < args.Length; i++)
+				call [i + 2] = parameters [i + 2].ParameterType == typeof (IntPtr) ? ToHandle (args [i]) : args [i];
+			object result;
 			try {
-				return connector.DynamicInvoke (call);
+				result = connector.DynamicInvoke (call);
 			} catch (TargetInvocationException e) when (e.InnerException != null) {
 				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
 				throw;
 			}
+			return result is IntPtr h && returnType != typeof (IntPtr) ? FromHandle (h) : result;
 		}
 
-		static Delegate FindConnector (Type managedType, string name, string signature)
+		internal static Delegate FindConnector (Type managedType, string name, string signature)
 		{
 			string key = managedType.AssemblyQualifiedName + " " + name + signature;
 			lock (gate)
