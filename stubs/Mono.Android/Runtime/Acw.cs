@@ -34,6 +34,8 @@ namespace Android.Runtime
 				if (wrappers.TryGetValue (managedType, out Type cached))
 					return cached;
 				var type = module.DefineType ("acw." + managedType.FullName.Replace ('+', '_') + "_" + wrappers.Count, TypeAttributes.Public | TypeAttributes.Class, parent);
+				// Never run: the object is allocated, then the Java base's own constructor runs on it.
+				type.DefineConstructor (MethodAttributes.Private, CallingConventions.Standard, Type.EmptyTypes).GetILGenerator ().Emit (OpCodes.Ret);
 				var defined = new Dictionary<string, MethodBuilder> ();
 				foreach (var method in parent.GetMethods (BindingFlags.Public | BindingFlags.Instance))
 					if (method.IsVirtual && !method.IsFinal && method.DeclaringType != typeof (object) && JavaVM.FindConnector (managedType, method.Name, JavaVM.Signature (method)) != null)
