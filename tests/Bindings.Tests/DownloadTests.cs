@@ -30,22 +30,19 @@ namespace Bindings.Tests
 
 	public class DownloadTests : DeviceTest
 	{
-		readonly GameActivity activity;
-
 		public DownloadTests ()
 		{
 			SetLocale ("fr-FR");
-			activity = new GameActivity ();
 		}
 
 		static string ServedText (string language, string key)
 			=> (string) JsonNode.Parse (File.ReadAllText (Path.Combine (AppContext.BaseDirectory, "terms-config.json"))) ["languages"] [language] [key];
 
 		TermsConfigurationRequestParameters Parameters (string endpoint)
-			=> new TermsConfigurationRequestParameters (activity, new SharedData (activity), endpoint, false,
+			=> new TermsConfigurationRequestParameters (Activity, new SharedData (Activity), endpoint, false,
 				TermsTermsComplianceLevel.TermsComplianceLevelAgeGated, "com.example.game", LocalisationResourceUtils.Instance);
 
-		string TermsText (TermsConfig config) => LocalisationResourceUtils.Instance.GetTermsString (config, activity, activity.PackageName);
+		string TermsText (TermsConfig config) => LocalisationResourceUtils.Instance.GetTermsString (config, Activity, Activity.PackageName);
 
 		[Fact]
 		public void SynchronousDownloadHandsTheServedConfigurationToTheListener ()
@@ -64,7 +61,7 @@ namespace Bindings.Tests
 		public void AsynchronousDownloadHandsTheConfigurationToTheListenerLater ()
 		{
 			var server = StartServer ();
-			var controller = new TermsConfigurationDownloadControllerAsyncImpl (activity);
+			var controller = new TermsConfigurationDownloadControllerAsyncImpl (Activity);
 			var listener = new DownloadListener ();
 			controller.DownloadTermsConfiguration (Parameters (server.Endpoint), listener);
 
@@ -108,7 +105,7 @@ namespace Bindings.Tests
 			Assert.Contains ("400", Assert.IsType<string> (listener.Next ()));
 
 			StopServer ();
-			new TermsConfigurationDownloadControllerAsyncImpl (activity).DownloadTermsConfiguration (Parameters (endpoint), listener);
+			new TermsConfigurationDownloadControllerAsyncImpl (Activity).DownloadTermsConfiguration (Parameters (endpoint), listener);
 			Assert.False (string.IsNullOrEmpty (Assert.IsType<string> (listener.Next ())));
 			Assert.Null (controller.CurrentTermsConfig);
 		}
@@ -116,12 +113,12 @@ namespace Bindings.Tests
 		[Fact]
 		public void RequestParametersComeFromTheArgumentsTheStoredDataAndTheServerConfig ()
 		{
-			var stored = new SharedData (activity) {
+			var stored = new SharedData (Activity) {
 				AgeOfUserOnAccept = new Java.Lang.Integer (15),
 				VersionUserAccepted = new Java.Lang.Integer (2),
 				CountryCode = "BE",
 			};
-			var parameters = new TermsConfigurationRequestParameters (activity, stored, "http://127.0.0.1:1", true,
+			var parameters = new TermsConfigurationRequestParameters (Activity, stored, "http://127.0.0.1:1", true,
 				TermsTermsComplianceLevel.TermsComplianceLevelAgeSensitive, "com.example.game", LocalisationResourceUtils.Instance);
 
 			Assert.Equal ("http://127.0.0.1:1", parameters.Endpoint);

@@ -34,13 +34,12 @@ namespace Bindings.Tests
 
 	public class StoredDataTests : DeviceTest
 	{
-		readonly GameActivity activity = new GameActivity ();
 
 		TermsConfig DownloadConfig ()
 		{
 			var server = StartServer ();
 			var listener = new DownloadListener ();
-			new TermsConfigurationDownloadControllerImpl ().DownloadTermsConfiguration (new TermsConfigurationRequestParameters (activity, new SharedData (activity), server.Endpoint, false,
+			new TermsConfigurationDownloadControllerImpl ().DownloadTermsConfiguration (new TermsConfigurationRequestParameters (Activity, new SharedData (Activity), server.Endpoint, false,
 				TermsTermsComplianceLevel.TermsComplianceLevelAgeGated, "com.example.game", LocalisationResourceUtils.Instance), listener);
 			return Assert.IsType<TermsConfig> (listener.Next ());
 		}
@@ -49,7 +48,7 @@ namespace Bindings.Tests
 		public void SavedDataLoadsBackInANewInstance ()
 		{
 			var config = DownloadConfig ();
-			var saved = new SharedData (activity) {
+			var saved = new SharedData (Activity) {
 				AgeGateRequired = new Java.Lang.Boolean (true),
 				AgeOfUserOnAccept = new Java.Lang.Integer (21),
 				CanPassUnderAge = new Java.Lang.Boolean (true),
@@ -66,7 +65,7 @@ namespace Bindings.Tests
 			};
 			saved.SaveStoredConfig ();
 
-			var loaded = new SharedData (activity);
+			var loaded = new SharedData (Activity);
 			loaded.LoadStoredConfig ();
 			Assert.True (loaded.AgeGateRequired.BooleanValue ());
 			Assert.Equal (21, loaded.AgeOfUserOnAccept.IntValue ());
@@ -75,15 +74,15 @@ namespace Bindings.Tests
 			Assert.Equal (1700000000000L, loaded.DateLastCheckedDate.Time);
 			Assert.True (loaded.GappAdvisoryRequired.BooleanValue ());
 			Assert.True (loaded.HasAcceptedOnFirstRun.BooleanValue ());
-			Assert.Equal (LocalisationResourceUtils.Instance.GetTermsString (config, activity, activity.PackageName),
-				LocalisationResourceUtils.Instance.GetTermsString (loaded.LastTermsConfig, activity, activity.PackageName));
+			Assert.Equal (LocalisationResourceUtils.Instance.GetTermsString (config, Activity, Activity.PackageName),
+				LocalisationResourceUtils.Instance.GetTermsString (loaded.LastTermsConfig, Activity, Activity.PackageName));
 			Assert.Same (TermsTermsComplianceLevel.TermsComplianceLevelFullyCompliant, loaded.PreviousTermsComplianceLevel);
 			Assert.True (loaded.ReacceptIsPending.BooleanValue ());
 			Assert.Equal ("com.example.resources", loaded.ResourcePackageNameOrDefault);
 			Assert.False (loaded.TermAcceptanceRequired.BooleanValue ());
 			Assert.Equal (3, loaded.VersionUserAccepted.IntValue ());
 
-			var testFile = new SharedData (activity, true);
+			var testFile = new SharedData (Activity, true);
 			testFile.LoadStoredConfig ();
 			Assert.Null (testFile.VersionUserAccepted);
 		}
@@ -91,19 +90,19 @@ namespace Bindings.Tests
 		[Fact]
 		public void DefaultsReplaceTheStoredValues ()
 		{
-			var data = new SharedData (activity) { VersionUserAccepted = new Java.Lang.Integer (3), ResourcePackageName = "com.example.resources" };
+			var data = new SharedData (Activity) { VersionUserAccepted = new Java.Lang.Integer (3), ResourcePackageName = "com.example.resources" };
 			data.SetToDefaults ();
 			Assert.Null (data.VersionUserAccepted);
 			Assert.Null (data.LastTermsConfig);
 			Assert.Equal ("GB", data.CountryCode);
-			Assert.Equal (activity.PackageName, data.ResourcePackageNameOrDefault);
+			Assert.Equal (Activity.PackageName, data.ResourcePackageNameOrDefault);
 		}
 
 		[Fact]
 		public void MillisSinceLastCheckedDateGrowsFromTheStoredDate ()
 		{
 			long start = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds () - 5000;
-			var data = new SharedData (activity) { DateLastCheckedDate = new Java.Util.Date (start) };
+			var data = new SharedData (Activity) { DateLastCheckedDate = new Java.Util.Date (start) };
 			long first = data.MillisSinceLastCheckedDate;
 			Assert.InRange (first, 5000, 60000);
 			Thread.Sleep (20);
@@ -113,8 +112,8 @@ namespace Bindings.Tests
 		[Fact]
 		public void JavaCallsReachASubclassOverrideWhoseBaseCallReadsTheJavaValue ()
 		{
-			var data = new OlderSharedData (activity) { AgeOfUserOnAccept = new Java.Lang.Integer (15) };
-			var parameters = new TermsConfigurationRequestParameters (activity, data, "http://127.0.0.1:1", false,
+			var data = new OlderSharedData (Activity) { AgeOfUserOnAccept = new Java.Lang.Integer (15) };
+			var parameters = new TermsConfigurationRequestParameters (Activity, data, "http://127.0.0.1:1", false,
 				TermsTermsComplianceLevel.TermsComplianceLevelAgeGated, "com.example.game", LocalisationResourceUtils.Instance);
 			Assert.Equal (16, parameters.AgeWhenAccepted.IntValue ());
 			Assert.Equal (16, data.AgeOfUserOnAccept.IntValue ());
@@ -123,10 +122,10 @@ namespace Bindings.Tests
 		[Fact]
 		public void AgeComplianceIsStoredForTheNextHandler ()
 		{
-			new ZalrizoSharedDataHandler (activity).UserAgeCompliance = "adult";
-			Assert.Equal ("adult", new ZalrizoSharedDataHandler (activity).UserAgeCompliance);
+			new ZalrizoSharedDataHandler (Activity).UserAgeCompliance = "adult";
+			Assert.Equal ("adult", new ZalrizoSharedDataHandler (Activity).UserAgeCompliance);
 
-			var handler = new CheckedComplianceHandler (activity);
+			var handler = new CheckedComplianceHandler (Activity);
 			IntPtr getter = JNIEnv.GetMethodID (JNIEnv.FindClass ("com/zalrizo/libterms/config/ZalrizoSharedDataHandler"), "getUserAgeCompliance", "()Ljava/lang/String;");
 			Assert.Equal ("checked:adult", JNIEnv.GetString (JNIEnv.CallObjectMethod (handler.Handle, getter), JniHandleOwnership.TransferLocalRef));
 		}

@@ -47,10 +47,11 @@ namespace Bindings.Tests
 		}
 	}
 
-	/// <summary>A fresh device: its own data directory, locale en-GB, and no terms server until one is started.</summary>
+	/// <summary>A fresh device: its own data directory, locale en-GB, the game's activity, and no terms server until one is started.</summary>
 	public abstract class DeviceTest : IDisposable
 	{
 		protected readonly string DataDir = Directory.CreateTempSubdirectory ("terms-test-").FullName;
+		protected readonly GameActivity Activity;
 		TermsServer.Server server;
 
 		protected DeviceTest ()
@@ -58,6 +59,7 @@ namespace Bindings.Tests
 			android.os.SystemProperties.set ("ANDROID_DATA_DIR", DataDir);
 			android.os.SystemProperties.set ("ANDROID_LOCALE", "en-GB");
 			android.os.SystemProperties.set ("TERMS_ENDPOINT", "http://127.0.0.1:9");
+			Activity = new GameActivity ();
 		}
 
 		protected static void SetLocale (string tag) => android.os.SystemProperties.set ("ANDROID_LOCALE", tag);

@@ -68,7 +68,7 @@ namespace Bindings.Tests
 			android.os.SystemProperties.set ("ANDROID_API_LEVEL", "21");
 			try {
 				var device = DeviceUtils.Instance;
-				Assert.Equal ("Contre Test", device.GetApplicationName (new GameActivity ()));
+				Assert.Equal ("Contre Test", device.GetApplicationName (Activity));
 				Assert.True (device.IsRunningOnDeviceWithLowerAPILevel (23));
 				Assert.False (device.IsRunningOnDeviceWithLowerAPILevel (21));
 				Assert.True (device.IsRunningOnDeviceWithMinimumAPILevel (21));
@@ -81,7 +81,7 @@ namespace Bindings.Tests
 		[Fact]
 		public void ButtonDrawableHasPressedAndDefaultStatesAndBecomesTheBackground ()
 		{
-			var drawable = GraphicsUtils.CreateStateListDrawableForButtonUsingResource (new GameActivity (), 0x7f020001);
+			var drawable = GraphicsUtils.CreateStateListDrawableForButtonUsingResource (Activity, 0x7f020001);
 			Assert.Equal (2, drawable.StateCount);
 			Assert.Equal (new[] { 16842919 }, drawable.GetStateSet (0));
 			Assert.Empty (drawable.GetStateSet (1));
