@@ -92,9 +92,6 @@ namespace TermsServer
 				HttpListenerRequest request = context.Request;
 				if (request.Url.AbsolutePath != ConfigPath) {
 					Reply (response, 404, "text/plain; charset=utf-8", "Not found: " + request.Url.AbsolutePath);
-				} else if (request.HttpMethod != "GET") {
-					response.AddHeader ("Allow", "GET");
-					Reply (response, 405, "text/plain; charset=utf-8", "Only GET is allowed here.");
 				} else if (string.IsNullOrEmpty (request.QueryString ["appId"])) {
 					Reply (response, 400, "text/plain; charset=utf-8", "Missing query parameter: appId");
 				} else if (string.IsNullOrEmpty (request.QueryString ["platform"])) {

@@ -28,7 +28,6 @@ namespace com.zalrizo.libterms
 		/// <summary>Guards sharedData, which the download (in the background) and the acceptance both change.</summary>
 		readonly object sync = new object ();
 		volatile TermsConfig currentTermsConfig;
-		volatile string lastDownloadFailureReason;
 		/// <summary>1 from this instance's own download result to the TERMS_DOWNLOAD_FINISHED that it handles.</summary>
 		int awaitingDownloadFinished;
 
@@ -77,7 +76,6 @@ namespace com.zalrizo.libterms
 		/// <summary>Goes on with the stored configuration where there is one (no new date, not successful); else only records the failure.</summary>
 		public void termsDownloadFailed (string reason)
 		{
-			lastDownloadFailureReason = reason;
 			TermsObservable.getInstance ().setDownloadWasSuccessful (false);
 			TermsConfig stored;
 			lock (sync)

@@ -45,29 +45,18 @@ namespace Bindings.Tests
 		string TermsText (TermsConfig config) => LocalisationResourceUtils.Instance.GetTermsString (config, Activity, Activity.PackageName);
 
 		[Fact]
-		public void SynchronousDownloadHandsTheServedConfigurationToTheListener ()
+		public void SyncAndAsyncControllersHandTheServedConfigurationToTheListener ()
 		{
 			var server = StartServer ();
-			var controller = new TermsConfigurationDownloadControllerImpl ();
-			var listener = new DownloadListener ();
-			controller.DownloadTermsConfiguration (Parameters (server.Endpoint), listener);
+			foreach (ITermsConfigurationDownloadController controller in new ITermsConfigurationDownloadController[] {
+					new TermsConfigurationDownloadControllerImpl (), new TermsConfigurationDownloadControllerAsyncImpl (Activity) }) {
+				var listener = new DownloadListener ();
+				controller.DownloadTermsConfiguration (Parameters (server.Endpoint), listener);
 
-			var config = Assert.IsType<TermsConfig> (listener.Next ());
-			Assert.Equal (ServedText ("fr", "termsDialog"), TermsText (config));
-			Assert.Equal (ServedText ("fr", "termsDialog"), TermsText (controller.CurrentTermsConfig));
-		}
-
-		[Fact]
-		public void AsynchronousDownloadHandsTheConfigurationToTheListenerLater ()
-		{
-			var server = StartServer ();
-			var controller = new TermsConfigurationDownloadControllerAsyncImpl (Activity);
-			var listener = new DownloadListener ();
-			controller.DownloadTermsConfiguration (Parameters (server.Endpoint), listener);
-
-			var config = Assert.IsType<TermsConfig> (listener.Next ());
-			Assert.Equal (ServedText ("fr", "termsDialog"), TermsText (config));
-			Assert.Equal (ServedText ("fr", "termsDialog"), TermsText (controller.CurrentTermsConfig));
+				var config = Assert.IsType<TermsConfig> (listener.Next ());
+				Assert.Equal (ServedText ("fr", "termsDialog"), TermsText (config));
+				Assert.Equal (ServedText ("fr", "termsDialog"), TermsText (controller.CurrentTermsConfig));
+			}
 		}
 
 		[Fact]
