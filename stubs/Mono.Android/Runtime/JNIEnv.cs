@@ -1,7 +1,6 @@
 // Stand-in for Mono.Android's JNIEnv: the JNI calls that generated bindings make, carried out on
 // the in-process JVM stand-in (JavaVM). Local and global references are the same handle.
 using System;
-using System.Linq;
 using System.Reflection;
 
 namespace Android.Runtime

@@ -88,8 +88,6 @@ namespace Android.Runtime
 				entry.Peer ??= peer;
 		}
 
-		public static Java.Lang.Object PeerOf (IntPtr handle) => handle == IntPtr.Zero ? null : EntryOf (handle).Peer;
-
 		// ---- classes and names ----
 
 		public static string JavaName (Type type)
