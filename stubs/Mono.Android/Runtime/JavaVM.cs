@@ -28,8 +28,6 @@ namespace Android.Runtime
 	sealed class MemberRef
 	{
 		public MemberInfo Member;
-		public string Name;
-		public string Signature;
 	}
 
 	static class JavaVM
@@ -324,7 +322,7 @@ namespace Android.Runtime
 			}
 			if (found == null)
 				throw new Java.Lang.Throwable ((isField ? "java.lang.NoSuchFieldError: " : "java.lang.NoSuchMethodError: ") + JavaName (type) + "." + name + signature);
-			return ToHandle (new MemberRef { Member = found, Name = name, Signature = signature });
+			return ToHandle (new MemberRef { Member = found });
 		}
 
 		public static MemberRef Member (IntPtr id) => FromHandle (id) as MemberRef ?? throw new ArgumentException ("Not a member ID");
