@@ -60,9 +60,7 @@ namespace com.zalrizo.libterms.model
 				}
 			} catch (JsonException e) {
 				throw new java.io.IOException ("Terms configuration is not valid JSON: " + e.Message, e);
-			} catch (System.InvalidOperationException e) {
-				throw new java.io.IOException ("Terms configuration has a value of the wrong type: " + e.Message, e);
-			} catch (System.FormatException e) {
+			} catch (System.Exception e) when (e is System.InvalidOperationException || e is System.FormatException) {
 				throw new java.io.IOException ("Terms configuration has a value of the wrong type: " + e.Message, e);
 			}
 			return config;
