@@ -64,11 +64,11 @@ namespace Bindings.Tests
 		[Fact]
 		public void DeviceUtilsReadTheApplicationAndTheApiLevel ()
 		{
-			android.os.SystemProperties.set ("ANDROID_APP_LABEL", "Contre Test");
+			android.os.SystemProperties.set ("ANDROID_APP_LABEL", "Puzzle Test");
 			android.os.SystemProperties.set ("ANDROID_API_LEVEL", "21");
 			try {
 				var device = DeviceUtils.Instance;
-				Assert.Equal ("Contre Test", device.GetApplicationName (Activity));
+				Assert.Equal ("Puzzle Test", device.GetApplicationName (Activity));
 				Assert.True (device.IsRunningOnDeviceWithLowerAPILevel (23));
 				Assert.False (device.IsRunningOnDeviceWithLowerAPILevel (21));
 				Assert.True (device.IsRunningOnDeviceWithMinimumAPILevel (21));
