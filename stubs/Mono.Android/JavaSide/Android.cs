@@ -45,19 +45,14 @@ namespace android.os
 	/// <summary>Runs doInBackground off the calling thread, then onPostExecute with its result.</summary>
 	public abstract class AsyncTask
 	{
-		Task task;
-
 		protected abstract object doInBackground (object[] @params);
 		protected virtual void onPostExecute (object result) {}
 
 		public AsyncTask execute (object[] @params)
 		{
-			task = Task.Run (() => onPostExecute (doInBackground (@params)));
+			Task.Run (() => onPostExecute (doInBackground (@params)));
 			return this;
 		}
-
-		/// <summary>Waits for the background work and onPostExecute to finish.</summary>
-		public void waitForCompletion () => task?.Wait ();
 	}
 }
 
@@ -109,7 +104,7 @@ namespace android.content.res
 	/// <summary>The app's resources: a drawable for each resource id.</summary>
 	public class Resources
 	{
-		public android.graphics.drawable.Drawable getDrawable (int id) => new android.graphics.drawable.Drawable (id);
+		public android.graphics.drawable.Drawable getDrawable (int id) => new android.graphics.drawable.Drawable ();
 	}
 }
 
@@ -165,8 +160,6 @@ namespace android.content
 		public Intent (string action, android.net.Uri uri) { this.action = action; data = uri; }
 
 		public string getAction () => action;
-		public Intent setAction (string action) { this.action = action; return this; }
-		public android.net.Uri getData () => data;
 		public string getDataString () => data?.ToString ();
 		public ComponentName getComponent () => component;
 		public Intent setClassName (string packageName, string className) { component = new ComponentName (packageName, className); return this; }
@@ -175,7 +168,6 @@ namespace android.content
 		public Intent putExtra (string name, bool value) { extras [name] = value; return this; }
 		public Intent putIntegerArrayListExtra (string name, java.util.ArrayList value) { extras [name] = value; return this; }
 		public string getStringExtra (string name) => extras.TryGetValue (name, out object v) ? v as string : null;
-		public bool getBooleanExtra (string name, bool defaultValue) => extras.TryGetValue (name, out object v) && v is bool b ? b : defaultValue;
 		public java.util.ArrayList getIntegerArrayListExtra (string name) => extras.TryGetValue (name, out object v) ? v as java.util.ArrayList : null;
 	}
 }
@@ -192,11 +184,7 @@ namespace android.graphics.drawable
 {
 	public class Drawable
 	{
-		readonly int resourceId;
 		public Drawable () {}
-		public Drawable (int resourceId) { this.resourceId = resourceId; }
-		/// <summary>The resource id this drawable was loaded from.</summary>
-		public int getResourceId () => resourceId;
 	}
 
 	/// <summary>A drawable that picks one of its drawables by the view's state set.</summary>

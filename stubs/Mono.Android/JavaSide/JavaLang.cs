@@ -96,7 +96,6 @@ namespace java.io
 		public File (string path) { this.path = path; }
 		public File (File parent, string child) { path = System.IO.Path.Combine (parent.path, child); }
 		public string getPath () => path;
-		public string getAbsolutePath () => System.IO.Path.GetFullPath (path);
 		public bool exists () => System.IO.File.Exists (path) || System.IO.Directory.Exists (path);
 		public bool mkdirs () { System.IO.Directory.CreateDirectory (path); return true; }
 		public bool delete ()

@@ -44,7 +44,6 @@ namespace java.util
 
 		protected void setChanged () { changed = true; }
 		protected void clearChanged () { changed = false; }
-		public bool hasChanged () => changed;
 
 		public void notifyObservers (object arg)
 		{
