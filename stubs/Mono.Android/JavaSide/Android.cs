@@ -101,7 +101,7 @@ namespace android.content.pm
 
 namespace android.content.res
 {
-	/// <summary>The app's resources: a drawable for each resource id.</summary>
+	/// <summary>The app's resources: a plain drawable for any resource id.</summary>
 	public class Resources
 	{
 		public android.graphics.drawable.Drawable getDrawable (int id) => new android.graphics.drawable.Drawable ();

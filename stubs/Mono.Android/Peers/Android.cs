@@ -56,8 +56,6 @@ namespace Android.App
 		/// <summary>The app's own activity (a subclass) gets a Java side of its own that points back to it.</summary>
 		public Activity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (Handle != IntPtr.Zero)
-				return;
 			IntPtr ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 			SetHandle (GetType () == typeof (Activity) ? JNIEnv.StartCreateInstance (class_ref, ctor) : JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, ctor);
