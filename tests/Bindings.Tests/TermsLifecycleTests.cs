@@ -182,6 +182,10 @@ namespace Bindings.Tests
 			SetLocale ("es-ES");
 			Assert.Equal (Served ["languages"] ["en"] ["privacyPolicyButton"].ToString (), terms.TextForPrivacyPolicyButton ());
 			Assert.Equal ("en", LocalisationResourceUtils.Instance.LanguageCodeFromLocalisationFiles (Activity, Activity.PackageName));
+
+			SetLocale ("zh-Hans");
+			locale = LocalisationResourceUtils.Instance.DeviceLocale ();
+			Assert.Equal (("zh", ""), (locale.Language, locale.Country));
 		}
 
 		[Fact]

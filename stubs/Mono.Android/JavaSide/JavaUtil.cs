@@ -93,7 +93,8 @@ namespace java.util
 			string tag = android.os.SystemProperties.get ("ANDROID_LOCALE", CultureInfo.CurrentCulture.Name);
 			string[] parts = tag.Replace ('_', '-').Split ('-');
 			string lang = parts [0].Length == 0 ? "en" : parts [0];
-			string region = parts.Length > 1 ? parts [parts.Length - 1] : "";
+			// The region is the first subtag after the language of two letters or three digits (not a script or variant).
+			string region = System.Array.Find (parts [1..], p => p.Length == 2 || (p.Length == 3 && char.IsDigit (p [0]))) ?? "";
 			return new Locale (lang, region);
 		}
 	}
