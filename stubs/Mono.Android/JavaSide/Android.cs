@@ -1,7 +1,7 @@
 // Java-side stand-in for the Android framework classes that the SDK replacement uses. Device state
 // and the app's identity come from settings (android.os.SystemProperties), with plain defaults.
 using System.Collections.Generic;
-using System.Threading.Tasks;
+using System.Threading;
 
 namespace android.os
 {
@@ -42,7 +42,7 @@ namespace android.os
 		}
 	}
 
-	/// <summary>Runs doInBackground off the calling thread, then onPostExecute with its result.</summary>
+	/// <summary>Runs doInBackground off the calling thread, then onPostExecute with its result; an exception there ends the process, as it crashes the app on Android.</summary>
 	public abstract class AsyncTask
 	{
 		protected abstract object doInBackground (object[] @params);
@@ -50,7 +50,7 @@ namespace android.os
 
 		public AsyncTask execute (object[] @params)
 		{
-			Task.Run (() => onPostExecute (doInBackground (@params)));
+			ThreadPool.QueueUserWorkItem (_ => onPostExecute (doInBackground (@params)));
 			return this;
 		}
 	}
