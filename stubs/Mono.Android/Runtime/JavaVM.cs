@@ -220,9 +220,8 @@ namespace Android.Runtime
 			if (entry.Java is string s && wanted == typeof (string))
 				return s;
 			Type peerType = PeerType (entry.Java.GetType (), wanted);
-			var peer = Activator.CreateInstance (peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+			return Activator.CreateInstance (peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
-			return peer;
 		}
 
 		static Type PeerType (Type javaType, Type wanted)
