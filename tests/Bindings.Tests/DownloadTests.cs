@@ -1,4 +1,4 @@
-// Jobs 8 and 9: downloading the terms configuration from the server stand-in, and the request
+// Downloading the terms configuration from the server stand-in, and the request
 // parameters, with a listener written the way a game writes one.
 using System;
 using System.Collections.Concurrent;

@@ -1,4 +1,4 @@
-// Jobs 14 and 2 (events): the SDK's observables, with a game's own observer.
+// The SDK's observables (download and dialog events), with a game's own observer.
 using System.Collections.Generic;
 using System.Linq;
 using Com.Zalrizo.Libterms.UI;

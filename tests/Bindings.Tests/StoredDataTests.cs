@@ -1,4 +1,4 @@
-// Jobs 11 and 12: the stored terms data and the age-compliance store, including a game's own
+// The stored terms data and the age-compliance store, including a game's own
 // subclass whose override is what the Java side calls.
 using System;
 using System.Threading;

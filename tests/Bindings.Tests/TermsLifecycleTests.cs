@@ -1,4 +1,4 @@
-// Jobs 1 to 7 and 19: the Terms lifecycle as a game runs it, against the terms server stand-in.
+// The Terms lifecycle as a game runs it, against the terms server stand-in.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Jobs 10, 13, 15, 16, 17 and 18: values, the UI configuration and the SDK's utilities.
+// Values, the UI configuration and the SDK's utilities.
 using System;
 using System.Linq;
 using Com.Zalrizo.Libterms;
