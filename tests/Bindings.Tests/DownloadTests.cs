@@ -18,8 +18,8 @@ namespace Bindings.Tests
 	{
 		readonly BlockingCollection<object> results = new BlockingCollection<object> ();
 
-		public void TermsDownloaded (TermsConfig p0) => results.Add (p0);
-		public void TermsDownloadFailed (string p0) => results.Add (p0);
+		public void TermsDownloaded (TermsConfig termsConfig) => results.Add (termsConfig);
+		public void TermsDownloadFailed (string reason) => results.Add (reason);
 
 		public object Next ()
 		{
@@ -73,7 +73,7 @@ namespace Bindings.Tests
 		{
 			var server = StartServer ();
 			RestletConfig.InitialiseRestlet ();
-			var result = new Com.Zalrizo.Libterms.Http.REST.Restlet.TermsConfigurationRestletServiceController (Parameters (server.Endpoint)).DownloadConfiguration ();
+			var result = new TermsConfigurationRestletServiceController (Parameters (server.Endpoint)).DownloadConfiguration ();
 			Assert.Equal (ServedText ("fr", "termsDialog"), TermsText (result.TermsConfiguration));
 		}
 

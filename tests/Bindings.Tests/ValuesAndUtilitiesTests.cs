@@ -83,7 +83,7 @@ namespace Bindings.Tests
 		{
 			var drawable = GraphicsUtils.CreateStateListDrawableForButtonUsingResource (Activity, 0x7f020001);
 			Assert.Equal (2, drawable.StateCount);
-			Assert.Equal (new[] { 16842919 }, drawable.GetStateSet (0));
+			Assert.Equal (new[] { android.R.attr.state_pressed }, drawable.GetStateSet (0));
 			Assert.Empty (drawable.GetStateSet (1));
 			Assert.NotNull (drawable.GetStateDrawable (0));
 
